@@ -1,0 +1,40 @@
+using UnityEngine;
+
+public class LoadSenScript : MonoBehaviour {
+	
+	public GameObject image;
+
+	public GameObject vsPol;
+	public GameObject Rio;
+	public GameObject Sur;
+	// Use this for initialization
+	void Start () {
+		
+	}
+	
+	/// <summary>
+	/// Has no body, so calling it moves nothing.
+	/// </summary>
+	public void StartTween () 
+	{
+
+	}
+
+
+
+	/// <summary>
+	/// Slides the panel up by one screen height after 0.1 s, e.g. 1080 px on a 1080-high screen.
+	/// </summary>
+	void f1()
+	{
+		iTween.MoveBy (vsPol, iTween.Hash("y", Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
+	}
+	void f2()
+	{
+		iTween.MoveBy (Rio, iTween.Hash("y", Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
+	}
+	void f3()
+	{
+		iTween.MoveBy (Sur, iTween.Hash("y", Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
+	}
+}

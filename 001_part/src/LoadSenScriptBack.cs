@@ -1,0 +1,45 @@
+using UnityEngine;
+
+public class LoadSenScriptBack : MonoBehaviour {
+
+	public GameObject image;
+
+	public GameObject vsPol;
+	public GameObject Rio;
+	public GameObject Sur;
+
+	// Use this for initialization
+	void Start () 
+	{
+	
+	}
+	
+	/// <summary>
+	/// Has no body, so callers such as ActiveSenBack2 get no movement.
+	/// </summary>
+	public void StartTween () 
+	{
+
+	}
+
+	void f1()
+	{
+		// The offset is minus one screen height, e.g. -1080 on a 1080-high screen, the reverse of
+		// LoadSenScript's moves.
+		iTween.MoveBy (vsPol, iTween.Hash("y", Screen.height-2*Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
+	}
+	void f2()
+	{
+		iTween.MoveBy (Rio, iTween.Hash("y", Screen.height-2*Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
+	}
+	void f3()
+	{
+		iTween.MoveBy (Sur, iTween.Hash("y", Screen.height-2*Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
+	}
+	void Update () 
+	{
+		
+	}
+
+
+}
