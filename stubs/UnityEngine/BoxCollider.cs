@@ -1,0 +1,5 @@
+// Stand-in for Unity's BoxCollider.
+namespace UnityEngine;
+
+public class BoxCollider : Collider {
+}

@@ -1,0 +1,5 @@
+// Stand-in for Unity's CapsuleCollider.
+namespace UnityEngine;
+
+public class CapsuleCollider : Collider {
+}

@@ -1,0 +1,5 @@
+// Stand-in for Unity's CharacterController.
+namespace UnityEngine;
+
+public class CharacterController : Collider {
+}

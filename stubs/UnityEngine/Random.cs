@@ -1,0 +1,8 @@
+// Stand-in for Unity's Random.
+namespace UnityEngine;
+
+public static class Random {
+	static readonly System.Random random = new System.Random();
+
+	public static int Range(int min, int max) => random.Next(min, max);
+}

@@ -1,0 +1,6 @@
+// Stand-in for Unity's RuntimePlatform.
+namespace UnityEngine;
+
+public enum RuntimePlatform {
+	Android
+}

@@ -1,0 +1,16 @@
+// Stand-in for Unity's Vector3.
+namespace UnityEngine;
+
+public struct Vector3 {
+	public float x, y, z;
+
+	public Vector3(float x, float y, float z) {
+		this.x = x;
+		this.y = y;
+		this.z = z;
+	}
+
+	public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
+
+	public override string ToString() => $"({x}, {y}, {z})";
+}
