@@ -13,11 +13,13 @@ public class LoadSenScript : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Has no body, so calling it moves nothing.
+	/// Slides vsPol, Rio and Sur up by one screen height.
 	/// </summary>
 	public void StartTween () 
 	{
-
+		f1 ();
+		f2 ();
+		f3 ();
 	}
 
 

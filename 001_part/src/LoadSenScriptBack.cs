@@ -15,11 +15,13 @@ public class LoadSenScriptBack : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Has no body, so callers such as ActiveSenBack2 get no movement.
+	/// Slides vsPol, Rio and Sur down by one screen height.
 	/// </summary>
 	public void StartTween () 
 	{
-
+		f1 ();
+		f2 ();
+		f3 ();
 	}
 
 	void f1()
