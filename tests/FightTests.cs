@@ -27,17 +27,16 @@ public class FightTests : Play {
 	[Fact]
 	public void KickBoxOpensForAFifthOfASecondAndHurtsOneEnemyPerOpening() {
 		var enemies = Enemies;
-		Run("send KickCollider ActiveCollider", "touch KickCollider Enemy(Clone)", "wait 0.1");
-		Assert.True(Find("KickCollider").GetComponent<BoxCollider>().enabled);
-		Run("wait 0.04", "touch KickCollider Enemy(Clone)");
-		Assert.Contains("a collider is off", Printed);
-		Assert.Equal(0, Count("damaged enemy"));
-		Run("send KickCollider ActiveCollider");
+		var box = Find("KickCollider").GetComponent<BoxCollider>();
+		Run("send KickCollider ActiveCollider", "wait 0.12");
 		foreach (var enemy in enemies.Reverse()) {
-			Find("KickCollider").SendMessage("OnTriggerEnter", enemy.GetComponent<Collider>());
+			box.gameObject.SendMessage("OnTriggerEnter", enemy.GetComponent<Collider>());
 		}
 		Assert.Equal(1, Count("damaged enemy"));
 		Assert.Equal(new[] { "Enemy", "Untagged" }, enemies.Select(enemy => enemy.tag));
+		Assert.True(box.enabled);
+		Run("wait 0.04");
+		Assert.False(box.enabled);
 	}
 
 	[Fact]

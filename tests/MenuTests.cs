@@ -38,7 +38,7 @@ public class MenuTests : Play {
 
 	[Fact]
 	public void EscapeOrExitGameShowsTheExitDialogNoHidesItYesQuits() {
-		Run("key Escape");
+		Run("key Escape", "key Escape");
 		Assert.Equal(1, PlayerPrefs.GetInt("LevelFlag"));
 		Run("send Menu ExitNOButton");
 		Assert.Null(Find("Exit_Dialog"));

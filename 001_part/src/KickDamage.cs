@@ -15,7 +15,7 @@ public class KickDamage : MonoBehaviour
 	// Use this for initialization
 	void Start ()
 	{
-		kickEnemy = true;
+		kickEnemy = false;
 	}
 	
 	// Update is called once per frame

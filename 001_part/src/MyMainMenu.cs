@@ -43,9 +43,8 @@ public class MyMainMenu : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		// GetKey fires every frame while Escape is held, so ExitGame and its LevelFlag toggle
-		// repeat each frame.
-		if (Input.GetKey (KeyCode.Escape)) {
+		// GetKeyDown fires once per press, so holding Escape toggles LevelFlag once.
+		if (Input.GetKeyDown (KeyCode.Escape)) {
 			ExitGame ();
 				}
 	}

@@ -9,7 +9,7 @@ namespace UnityEngine;
 public static class Engine {
 	public static readonly List<GameObject> objects = new List<GameObject>();
 	public static readonly List<(string name, Action build)> scenes = new List<(string, Action)>();
-	public static readonly HashSet<KeyCode> held = new HashSet<KeyCode>();
+	public static readonly HashSet<KeyCode> held = new HashSet<KeyCode>(), heldBefore = new HashSet<KeyCode>();
 	public static double time;
 	public static bool quit;
 	internal static int? next;
@@ -71,6 +71,8 @@ public static class Engine {
 		}
 		objects.RemoveAll(doomed.Contains);
 		doomed.Clear();
+		heldBefore.Clear();
+		heldBefore.UnionWith(held);
 		held.Clear();
 		if (next is int level) {
 			next = null;
