@@ -17,9 +17,9 @@ public class LoadSenScript : MonoBehaviour {
 	/// </summary>
 	public void StartTween () 
 	{
-		f1 ();
-		f2 ();
-		f3 ();
+		MoveVsPol ();
+		MoveRio ();
+		MoveSur ();
 	}
 
 
@@ -27,15 +27,15 @@ public class LoadSenScript : MonoBehaviour {
 	/// <summary>
 	/// Slides the panel up by one screen height after 0.1 s, e.g. 1080 px on a 1080-high screen.
 	/// </summary>
-	void f1()
+	void MoveVsPol()
 	{
 		iTween.MoveBy (vsPol, iTween.Hash("y", Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
 	}
-	void f2()
+	void MoveRio()
 	{
 		iTween.MoveBy (Rio, iTween.Hash("y", Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
 	}
-	void f3()
+	void MoveSur()
 	{
 		iTween.MoveBy (Sur, iTween.Hash("y", Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
 	}

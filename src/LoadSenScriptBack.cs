@@ -19,22 +19,22 @@ public class LoadSenScriptBack : MonoBehaviour {
 	/// </summary>
 	public void StartTween () 
 	{
-		f1 ();
-		f2 ();
-		f3 ();
+		MoveVsPol ();
+		MoveRio ();
+		MoveSur ();
 	}
 
-	void f1()
+	void MoveVsPol()
 	{
 		// The offset is minus one screen height, e.g. -1080 on a 1080-high screen, the reverse of
 		// LoadSenScript's moves.
 		iTween.MoveBy (vsPol, iTween.Hash("y", Screen.height-2*Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
 	}
-	void f2()
+	void MoveRio()
 	{
 		iTween.MoveBy (Rio, iTween.Hash("y", Screen.height-2*Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
 	}
-	void f3()
+	void MoveSur()
 	{
 		iTween.MoveBy (Sur, iTween.Hash("y", Screen.height-2*Screen.height, "easeType", "easeOutExpo", "loopType", "None", "delay", .1 ));
 	}
