@@ -18,7 +18,7 @@ public class DamageMe : MonoBehaviour {
 	public GameObject blood;
 	bool check;
 	bool animCheck = false;
-	bool level33 = false;
+	bool endInvoked = false;
 
 	private float healthCounter;
 
@@ -30,7 +30,7 @@ public class DamageMe : MonoBehaviour {
 	// Use this for initialization
 	void Start () {
 
-		level33 = false;
+		endInvoked = false;
 	
 		anim = GetComponent<Animator> ();
 		check = false;
@@ -99,10 +99,10 @@ public class DamageMe : MonoBehaviour {
 					animCheck = true;
 			
 					// On level 31, EnD removes the object 2 s after death instead of destroy, and
-					// level33 makes sure it is scheduled only once.
-					if(Application.loadedLevel == 31 && level33 == false)
+					// endInvoked makes sure it is scheduled only once.
+					if(Application.loadedLevel == 31 && endInvoked == false)
 					{
-						level33 = true;
+						endInvoked = true;
 						Invoke("EnD", 2);
 					}
 			
