@@ -37,8 +37,8 @@ public class MyMainMenu : MonoBehaviour {
 		Exit_Dialog.SetActive (false);
 		// Restores normal time in case an earlier scene left the game paused.
 		Time.timeScale = 1;
-		// -1 is SleepTimeout.NeverSleep, so the screen stays on in the menu.
-		Screen.sleepTimeout = -1;
+		// The screen stays on in the menu.
+		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 	}
 	// Update is called once per frame
 	void Update () {

@@ -20,7 +20,7 @@ public class MenuTests : Play {
 		Assert.Equal(0, PlayerPrefs.GetInt("LevelFlagsss"));
 		Assert.Null(Find("Exit_Dialog"));
 		Assert.Equal(1, Time.timeScale);
-		Assert.Equal(-1, Screen.sleepTimeout);
+		Assert.Equal(SleepTimeout.NeverSleep, Screen.sleepTimeout);
 	}
 
 	[Fact]
