@@ -7,7 +7,6 @@ public class InstantiateEnemy : MonoBehaviour {
 
 	public Transform p1, p2, p3;
 	Transform t;
-	GameObject enemy;
 
 	// Use this for initialization
 	void Start () {
@@ -20,8 +19,6 @@ public class InstantiateEnemy : MonoBehaviour {
 		// Tops up whenever fewer than two Enemy-tagged objects exist, one spawn per frame.
 		if(GameObject.FindGameObjectsWithTag ("Enemy").Length < 2) {
 
-			enemy = Enemyprefb;
-				
 			// Picks 0 to 3; both 0 and 3 map to p3, so p3 gets half the spawns.
 			int spawnIndex=Random.Range (0,4);
 
@@ -43,7 +40,7 @@ public class InstantiateEnemy : MonoBehaviour {
 
 			}
 	
-			Instantiate (enemy, t.position, Quaternion.identity);
+			Instantiate (Enemyprefb, t.position, Quaternion.identity);
 		}
 	}
 }
